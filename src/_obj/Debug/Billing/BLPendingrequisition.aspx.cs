@@ -476,7 +476,7 @@ namespace ASP {
             this.UpdatePanel1 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2));
             @__ctrl.ID = "UpdatePanel1";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "margin-top: 0px; width: 100%; box-sizing: border-box;");
+            (@__ctrl as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "margin-top: 0px; width: 100%; box-sizing: border-box;");
             return @__ctrl;
         }
         
@@ -1300,7 +1300,7 @@ namespace ASP {
             this.UpdatePanel2 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control8));
             @__ctrl.ID = "UpdatePanel2";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; height: 100%;");
+            (@__ctrl as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%;");
             this.@__BuildControl__control82(@__ctrl.Triggers);
             return @__ctrl;
         }
