@@ -64,6 +64,9 @@ namespace PendingRequisition.Tests
         /// <summary>The patient numbers of the grid's rows, in order</summary>
         public List<string> Rows => Regex.Matches(Html, "data-ptno='([^']*)'").Select(m => m.Groups[1].Value).ToList();
 
+        /// <summary>The serial numbers (pR_SLNO) of the grid's rows, in order</summary>
+        public List<string> Serials => Regex.Matches(Html, "class=\"sln\" value=\"(\\d+)\"").Select(m => m.Groups[1].Value).ToList();
+
         /// <summary>The count of the summary's note (High Priority, Total Requests, ...)</summary>
         public int Summary(string note)
         {

@@ -33,19 +33,20 @@ namespace PendingRequisition.Tests
         }
 
         /// <summary>A pending request of the patient, from FromOutlet to ToOutlet for HoCode; its serial number</summary>
-        public int AddRequest(string ptNo, string type = "OP", string priority = "N", int daysAgo = 0, string mhCode = null)
+        public int AddRequest(string ptNo, string type = "OP", string priority = "N", int daysAgo = 0, string mhCode = null, string pkCode = null)
         {
             using var con = new NpgsqlConnection(ConnectionString);
             con.Open();
             using var cmd = new NpgsqlCommand(
-                "INSERT INTO patprocdreqmst (pt_no, ptc_type, ou_code, lb_code, do_code, prc_mhcode, prc_priority, prd_date)"
-                + " VALUES (@p, @type, @t || 'F', @t || 'L', @t || 'D', @m, @pr, current_date - @d) RETURNING pr_slno", con);
+                "INSERT INTO patprocdreqmst (pt_no, ptc_type, ou_code, lb_code, do_code, prc_mhcode, prc_priority, prd_date, pk_code)"
+                + " VALUES (@p, @type, @t || 'F', @t || 'L', @t || 'D', @m, @pr, current_date - @d, @pk) RETURNING pr_slno", con);
             cmd.Parameters.AddWithValue("t", Tag);
             cmd.Parameters.AddWithValue("p", ptNo);
             cmd.Parameters.AddWithValue("type", type);
             cmd.Parameters.AddWithValue("m", mhCode ?? HoCode);
             cmd.Parameters.AddWithValue("pr", priority);
             cmd.Parameters.AddWithValue("d", daysAgo);
+            cmd.Parameters.AddWithValue("pk", (object)pkCode ?? DBNull.Value);
             return (int)cmd.ExecuteScalar();
         }
 
