@@ -22,7 +22,7 @@ as_postgres psql -q -v ON_ERROR_STOP=1 <<'SQL'
 SELECT 'CREATE ROLE cas LOGIN PASSWORD ''cas''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'cas') \gexec
 SELECT 'CREATE DATABASE cas OWNER cas' WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'cas') \gexec
 SQL
-PGPASSWORD=cas psql -q -h 127.0.0.1 -U cas -d cas -v ON_ERROR_STOP=1 -f src/Sql/schema.sql
+PGPASSWORD=cas PGOPTIONS=--client-min-messages=warning psql -q -h 127.0.0.1 -U cas -d cas -v ON_ERROR_STOP=1 -f src/Sql/schema.sql
 
 # the site
 mkdir -p "$RUN"
