@@ -32,6 +32,20 @@ namespace PendingRequisition.Tests
         }
 
         [Fact]
+        public async Task Cancel_OfARequestAlreadyCancelled_AnswersFailureAndStoresNoReason()
+        {
+            var data = new TestData();
+            var patient = data.AddPatient("P1", "CANCELLED TWICE");
+            int slno = data.AddRequest(patient);
+            await CancelProcedure("{paramData:{slno:'" + slno + "',uscode:'UC1',remarks:'First reason',ptno:'" + patient + "'}}");
+
+            string answer = await CancelProcedure("{paramData:{slno:'" + slno + "',uscode:'UC2',remarks:'Second reason',ptno:'" + patient + "'}}");
+
+            Assert.Equal("{\"d\":{\"success\":\"0\"}}", answer);
+            Assert.Equal(0L, TestData.Scalar("SELECT count(*) FROM blremarks WHERE pr_slno = @s AND remarks = 'Second reason'", ("s", slno)));
+        }
+
+        [Fact]
         public async Task Cancel_OfAnUnknownRequest_AnswersFailure()
         {
             string answer = await CancelProcedure("{paramData:{slno:'-1',uscode:'UC9',remarks:'No such request',ptno:'NONE'}}");

@@ -536,7 +536,10 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
             Cylaza.Mediware.CAS.Domain.BillingBLL _objBll = new Cylaza.Mediware.CAS.Domain.BillingBLL();
             string _ID = "";
             _ID = _objBll.BL_PendRequisitionCancel(paramData["slno"], "", paramData["remarks"].ToString().Replace("'", ""));
-            _ID = _objBll.BL_InsertRemarks(paramData["slno"], paramData["uscode"], paramData["remarks"].ToString().Replace("'", ""),paramData["ptno"]);
+            if (Conversion.Val(_ID) == 1)
+            {
+                _ID = _objBll.BL_InsertRemarks(paramData["slno"], paramData["uscode"], paramData["remarks"].ToString().Replace("'", ""),paramData["ptno"]);
+            }
 
             if (Conversion.Val(_ID) == 1)
             {
