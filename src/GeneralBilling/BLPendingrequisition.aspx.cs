@@ -36,14 +36,14 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                 this.ViewState["str"] = "Load";
 
                 Cylaza.Mediware.CAS.Domain.BillingBLL _objBllGeneral = new Cylaza.Mediware.CAS.Domain.BillingBLL();
-                DataTable _dtGeneral = new DataTable();
-                DataTable _dtOutlet = new DataTable();
+                DataTable _dtGeneral;
+                DataTable _dtOutlet;
                 string _BcCode = "";
 
                 _dtOutlet = _objBllGeneral.GetBCCode(Convert.ToString(Session["OutletCode"]));
                 if (_dtOutlet.Rows.Count > 0)
                 {
-                    _BcCode = Convert.ToString(_dtOutlet.Rows[0]["Bc_Code"]) + "";
+                    _BcCode = Convert.ToString(_dtOutlet.Rows[0]["Bc_Code"]);
                 }
 
                 _dtGeneral = _objBllGeneral.GetParamDetails(_BcCode);
@@ -62,7 +62,6 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            _objGen = new GenFunction();
             _objGen.AddToLogFile("Method : " + System.Reflection.MethodBase.GetCurrentMethod().Name
                            + " , Exception: " + ex.Message + " Exception Path : " + HttpContext.Current.Request.RawUrl, ex, "", "");
             _objGen.RunScript(this, "ShowError('Error','Something went wrong');", false);
@@ -77,7 +76,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         GenFunction _objgen = new GenFunction();
         try
         {
-            DataTable dtoutlets = new DataTable();
+            DataTable dtoutlets;
 
             Cylaza.Mediware.CAS.Domain.NurseStationBLL _objbll = new Cylaza.Mediware.CAS.Domain.NurseStationBLL();
 
@@ -168,7 +167,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
     /// </summary>
     private void SearchPatient()
     {
-        Cylaza.Mediware.CAS.Core.HospitalSettingsDto _objHSDto = new Cylaza.Mediware.CAS.Core.HospitalSettingsDto();
+        Cylaza.Mediware.CAS.Core.HospitalSettingsDto _objHSDto;
 
         Cylaza.Mediware.CAS.Domain.BillingBLL _objBLL = new Cylaza.Mediware.CAS.Domain.BillingBLL();
         Cylaza.Mediware.CAS.Domain.SettingsBLL _ObjSet = new Cylaza.Mediware.CAS.Domain.SettingsBLL();
@@ -177,13 +176,13 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         GenFunction _objGen = new GenFunction();
         string Crit = "";
         DateTime Fromdate = new DateTime();
-        System.DateTime Todate = new DateTime();
+        DateTime Todate = new DateTime();
         bool blnResults;
         string patientType = "";
         string PatientName = "";
         string DoctorName = "";
         string RequestedClinic = "";
-        System.DateTime d2 = System.DateTime.Today;
+        DateTime d2 = DateTime.Today;
         grdPatients.DataSource = null;
 
         grdPatients.DataBind();
@@ -243,7 +242,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
 
                 }
 
-                if ((txtFDate.Text.ToString().Trim().Length == 0 & txtTDate.Text.ToString().Trim().Length == 0) & (txtSearch.Text.Trim().Replace("'", "").Trim().Length == 0) & (selOutlet.Value.Trim() == "--Select--"))
+                if ((txtFDate.Text.Trim().Length == 0 & txtTDate.Text.Trim().Length == 0) & (txtSearch.Text.Trim().Replace("'", "").Trim().Length == 0) & (selOutlet.Value.Trim() == "--Select--"))
                 {
                     grdPatients.DataSource = new DataTable();
                     grdPatients.DataBind();
@@ -253,12 +252,12 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                     return;
                 }
 
-                blnResults = _objGen.ConvertToDate(txtFDate.Text.ToString(), ref Fromdate, "dd/MM/yyyy");
+                blnResults = _objGen.ConvertToDate(txtFDate.Text, ref Fromdate, "dd/MM/yyyy");
                 if ((blnResults == false))
                 {
                     txtFDate.Text = "";
                 }
-                blnResults = _objGen.ConvertToDate(txtTDate.Text.ToString(), ref Todate, "dd/MM/yyyy");
+                blnResults = _objGen.ConvertToDate(txtTDate.Text, ref Todate, "dd/MM/yyyy");
                 if ((blnResults == false) && (txtSearch.Text.Trim().Length == 0))
                 {
                     txtTDate.Text = (d2).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
@@ -273,15 +272,15 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                     txtFDate.Text = txtTDate.Text;
                     Fromdate = Todate;
                 }
-                if ((txtFDate.Text.ToString().Trim().Length > 0 & txtTDate.Text.ToString().Trim().Length > 0))
+                if ((txtFDate.Text.Trim().Length > 0 & txtTDate.Text.Trim().Length > 0))
                 {
                     Crit = Crit + "and PRD_DATE BETWEEN TO_DATE ('" + Fromdate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 00:00:00',  'dd/MM/yyyy hh24:mi:ss')  And TO_DATE ('" + Todate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59',  'dd/MM/yyyy hh24:mi:ss')  ";
                 }
-                if ((txtFDate.Text.ToString().Trim().Length > 0 & txtTDate.Text.ToString().Trim().Length == 0))
+                if ((txtFDate.Text.Trim().Length > 0 & txtTDate.Text.Trim().Length == 0))
                 {
                     Crit = Crit + "and PRD_DATE >= TO_DATE ('" + Fromdate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 00:00:00',  'dd/MM/yyyy hh24:mi:ss')  ";
                 }
-                if ((txtFDate.Text.ToString().Trim().Length == 0 & txtTDate.Text.ToString().Trim().Length > 0))
+                if ((txtFDate.Text.Trim().Length == 0 & txtTDate.Text.Trim().Length > 0))
                 {
                     Crit = Crit + " and PRD_DATE <= TO_DATE ('" + Todate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59',  'dd/MM/yyyy hh24:mi:ss')   ";
                 }
@@ -332,7 +331,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
 
             if (Conversion.Val(hidHeight.Value) > 1)
             {
-                grdPatients.PageSize = System.Convert.ToInt32(Math.Round(Conversion.Val(hidHeight.Value)));
+                grdPatients.PageSize = Convert.ToInt32(Math.Round(Conversion.Val(hidHeight.Value)));
             }
             else
             {
@@ -400,7 +399,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
     /// Bind summary information to the datagrid
     /// </summary>
     /// <param name="_dt"></param>
-    private void ShowSummaryInfoCount(System.Data.DataTable _dt)
+    private void ShowSummaryInfoCount(DataTable _dt)
     {
         GenFunction _objGen = new GenFunction();
         try
@@ -534,11 +533,10 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         try
         {
             Cylaza.Mediware.CAS.Domain.BillingBLL _objBll = new Cylaza.Mediware.CAS.Domain.BillingBLL();
-            string _ID = "";
-            _ID = _objBll.BL_PendRequisitionCancel(paramData["slno"], "", paramData["remarks"].ToString().Replace("'", ""));
+            string _ID = _objBll.BL_PendRequisitionCancel(paramData["slno"], "", paramData["remarks"].Replace("'", ""));
             if (Conversion.Val(_ID) == 1)
             {
-                _ID = _objBll.BL_InsertRemarks(paramData["slno"], paramData["uscode"], paramData["remarks"].ToString().Replace("'", ""),paramData["ptno"]);
+                _ID = _objBll.BL_InsertRemarks(paramData["slno"], paramData["uscode"], paramData["remarks"].Replace("'", ""),paramData["ptno"]);
             }
 
             if (Conversion.Val(_ID) == 1)
@@ -555,7 +553,6 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            _objGen = new GenFunction();
             _objGen.AddToLogFile("Method : " + System.Reflection.MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + HttpContext.Current.Request.RawUrl, ex, "", "");
             _result.Add("success", "0");
             return _result;
