@@ -171,8 +171,8 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
 
         Cylaza.Mediware.CAS.Domain.BillingBLL _objBLL = new Cylaza.Mediware.CAS.Domain.BillingBLL();
         Cylaza.Mediware.CAS.Domain.SettingsBLL _ObjSet = new Cylaza.Mediware.CAS.Domain.SettingsBLL();
-        Cylaza.Mediware.CAS.Core.Criteria _objpat = new Cylaza.Mediware.CAS.Core.Criteria();
-        DataTable _DtoPat = new DataTable();
+        Cylaza.Mediware.CAS.Core.Criteria _objCriteria = new Cylaza.Mediware.CAS.Core.Criteria();
+        DataTable _dtPatients = new DataTable();
         GenFunction _objGen = new GenFunction();
         string Crit = "";
         DateTime Fromdate = new DateTime();
@@ -182,7 +182,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         string PatientName = "";
         string DoctorName = "";
         string RequestedClinic = "";
-        DateTime d2 = DateTime.Today;
+        DateTime CurrentDate = DateTime.Today;
         grdPatients.DataSource = null;
 
         grdPatients.DataBind();
@@ -190,7 +190,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
         {
             txtSearch.Text = txtSearch.Text.Replace("'", "");
             _objHSDto = _ObjSet.GetHospitalSettings();
-            _objpat.Clear();
+            _objCriteria.Clear();
             if (Convert.ToString(this.ViewState["str"]) == "Search")
             {
                 string selectedValue = ddlSearch.SelectedItem.Value;
@@ -260,8 +260,8 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                 blnResults = _objGen.ConvertToDate(txtTDate.Text, ref Todate, "dd/MM/yyyy");
                 if ((blnResults == false) && (txtSearch.Text.Trim().Length == 0))
                 {
-                    txtTDate.Text = (d2).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                    Todate = d2;
+                    txtTDate.Text = CurrentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    Todate = CurrentDate;
                 }
                 else if ((blnResults == false))
                 {
@@ -287,7 +287,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
             }
             else
             {
-                Crit = Crit + " and PRD_DATE <= TO_DATE ('" + d2.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59',  'dd/MM/yyyy hh24:mi:ss')  ";
+                Crit = Crit + " and PRD_DATE <= TO_DATE ('" + CurrentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59',  'dd/MM/yyyy hh24:mi:ss')  ";
             }
 
             if (Convert.ToString(this.ViewState["outletwise"]) == "Y")
@@ -321,13 +321,13 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                 patientType = "all";
                 Crit += " AND NVL(PATIENT.PTC_INHOUSE,'N')='I' ";
             }
-            _DtoPat = _objBLL.RetrieveAsDt(Crit, patientType);
+            _dtPatients = _objBLL.RetrieveAsDt(Crit, patientType);
 
 
             DataColumn _imgDataColumn = new DataColumn();
             _imgDataColumn.ColumnName = "Photo";
             _imgDataColumn.DefaultValue = _objHSDto.WebImagePath + "\\PatientPhoto\\";
-            _DtoPat.Columns.Add(_imgDataColumn);
+            _dtPatients.Columns.Add(_imgDataColumn);
 
             if (Conversion.Val(hidHeight.Value) > 1)
             {
@@ -338,9 +338,9 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
                 grdPatients.PageSize = 11;
             }
 
-            if ((_DtoPat.Rows.Count == 0))
+            if ((_dtPatients.Rows.Count == 0))
             {
-                grdPatients.DataSource = _DtoPat;
+                grdPatients.DataSource = _dtPatients;
                 grdPatients.DataBind();
                 _objGen.RunScript(this, "$('#divNoItemFound').show();", true);
                 txtSearch.Focus();
@@ -349,13 +349,13 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
             {
                 grdPatients.DataSource = null;
                 grdPatients.DataBind();
-                grdPatients.DataSource = _DtoPat;
+                grdPatients.DataSource = _dtPatients;
                 grdPatients.DataBind();
                 _objGen.RunScript(this, "$('#divNoItemFound').hide();", true);
             }
 
 
-            ShowSummaryInfoCount(_DtoPat);
+            ShowSummaryInfoCount(_dtPatients);
             txtSearch.Focus();
         }
         catch (Exception ex)
@@ -363,7 +363,7 @@ public partial class GeneralBilling_BLPendingrequisition : System.Web.UI.Page
             _objGen.AddToLogFile("Method : " + System.Reflection.MethodBase.GetCurrentMethod().Name
                            + " , Exception: " + ex.Message + " Exception Path : " + HttpContext.Current.Request.RawUrl, ex, "", "");
             _objGen.RunScript(this, "ShowError('Error','Failed to load data ');", false);
-            _DtoPat.Dispose();
+            _dtPatients.Dispose();
         }
     }
 
