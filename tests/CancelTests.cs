@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace PendingRequisition.Tests
 {
-    /// <summary>Job 5: cancel a pending request through the page method, as the page's script does</summary>
+    /// <summary>Cancel a pending request through the page method, as the page's script does</summary>
     public class CancelTests
     {
         private static async Task<string> CancelProcedure(string json)

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace PendingRequisition.Tests
 {
-    /// <summary>Job 1: open the page, signed in</summary>
+    /// <summary>Open the page, signed in</summary>
     public class OpenPageTests
     {
         [Fact]

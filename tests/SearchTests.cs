@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace PendingRequisition.Tests
 {
-    /// <summary>Jobs 2, 3 and 4: search, clear and page through the pending requests, and the rules they rest on</summary>
+    /// <summary>Search, clear and page through the pending requests, and the rules they rest on</summary>
     public class SearchTests
     {
         private static string DaysAgo(int days) => DateTime.Today.AddDays(-days).ToString("dd/MM/yyyy");
